@@ -1,0 +1,28 @@
+using UnityEngine;
+
+ public class idou16_04ball : MonoBehaviour    
+{        
+ 	public Camera now1;    
+	public Camera go1;    
+	public Camera go2;
+	public AudioClip SE;
+
+   	void OnMouseDown()    
+       	{         	
+		// Flag 83 picks go2, otherwise go1; the sound plays on both paths.
+		if(FlagManager.Instance.flags[83])
+		{
+			now1.enabled = false;
+			go1.enabled = false;
+			go2.enabled = true;
+			audio.PlayOneShot(SE);
+		}
+		else
+		{
+			now1.enabled = false;
+			go2.enabled = false;
+			go1.enabled = true;
+			audio.PlayOneShot(SE);
+		}
+    	}
+} 

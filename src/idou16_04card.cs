@@ -1,0 +1,27 @@
+using UnityEngine;
+
+ public class idou16_04card : MonoBehaviour    
+{        
+ 	public Camera now1;    
+	public Camera go1;    
+	public Camera go2;
+	public AudioClip SE;
+
+   	void OnMouseDown()    
+       	{         	
+		// Flag 82 picks go2 with a sound; the go1 path switches silently.
+		if(FlagManager.Instance.flags[82])
+		{
+			now1.enabled = false;
+			go1.enabled = false;
+			go2.enabled = true;
+			audio.PlayOneShot(SE);
+		}
+		else
+		{
+			now1.enabled = false;
+			go2.enabled = false;
+			go1.enabled = true;
+		}
+    	}
+} 

@@ -1,0 +1,25 @@
+using UnityEngine;
+
+public class item9get_no16 : MonoBehaviour {
+
+	public Camera now1;
+	public Camera go1;
+	public AudioClip SE;
+
+
+	/// <summary>
+	/// Sets flag 9, which item_seigyo uses to show item 9.
+	/// </summary>
+	void OnMouseDown () {
+			
+		FlagManager.Instance.flags [9] = true;
+
+		//効果音
+		audio.PlayOneShot (SE);
+			
+		now1.enabled = false;
+		go1.enabled = true;
+		
+				
+	}
+}
