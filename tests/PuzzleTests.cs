@@ -1,0 +1,150 @@
+using UnityEngine;
+using Xunit;
+
+/// <summary>
+/// The dial, colour, picture and shape puzzles, and the timed scenes.
+/// </summary>
+public class PuzzleTests : SceneTest {
+
+	suuji1botan DialLock (int[] turns) {
+		suuji1botan button = Script<suuji1botan>();
+		Component[] dials = { Script<suuji1_1>(), Script<suuji1_2>(), Script<suuji1_3>(), Script<suuji1_4>() };
+		button.now1.enabled = true;
+		Engine.Frame(0);
+		for (int i = 0; i < 4; i++) {
+			Click(dials[i], turns[i]);
+		}
+		Click(button);
+		return button;
+	}
+
+	[Fact]
+	public void DialsAt6257OpenTheNextView () {
+		suuji1botan button = DialLock(new[] { 6, 2, 5, 7 });
+		Assert.True(button.go1.enabled);
+		Assert.False(button.now1.enabled);
+		Assert.False(Shows(button.botan1));
+	}
+
+	[Fact]
+	public void OneWrongDialFails () {
+		suuji1botan button = DialLock(new[] { 6, 2, 6, 7 });
+		Assert.False(button.go1.enabled);
+		Assert.True(button.now1.enabled);
+		Assert.False(Shows(button.botan1));
+	}
+
+	[Fact]
+	public void ADialCountsOnlyWhileItRestsOnItsDigit () {
+		suuji1_1 dial = Script<suuji1_1>();
+		Engine.Frame(0);
+		Click(dial, 6);
+		Assert.True(flags[45]);
+		Assert.Same(dial.suuji6, Shown(dial));
+		Click(dial, 4);
+		Assert.Same(dial.suuji0, Shown(dial));
+		Assert.False(flags[45]);
+	}
+
+	[Fact]
+	public void ColourTilesOpenTheNextView () {
+		iro_botan button = Script<iro_botan>();
+		Component[] tiles = { Script<iro1_1>(), Script<iro1_2>(), Script<iro1_3>(), Script<iro1_4>() };
+		Engine.Frame(0);
+		int[] turns = { 4, 1, 3, 2 };
+		for (int i = 0; i < 4; i++) {
+			Click(tiles[i], turns[i]);
+		}
+		Click(button);
+		Assert.True(button.go1.enabled);
+	}
+
+	[Fact]
+	public void PictureTilesSucceedOnlyOnce () {
+		zo_botan button = Script<zo_botan>();
+		Component[] tiles = { Script<zo1>(), Script<DigitCycleFlag55>(), Script<DigitCycleFlag56>(), Script<DigitCycleFlag57>(),
+			Script<DigitCycleFlag58>(), Script<DigitCycleFlag59>(), Script<DigitCycleFlag60>(), Script<DigitCycleFlag61>(),
+			Script<DigitCycleFlag62>(), Script<DigitCycleFlag63>(), Script<DigitCycleFlag64>(), Script<DigitCycleFlag65>() };
+		Engine.Frame(0);
+		int[] turns = { 1, 2, 1, 1, 1, 2, 2, 1, 1, 1, 2, 1 };
+		for (int i = 0; i < tiles.Length; i++) {
+			Click(tiles[i], turns[i]);
+		}
+		Click(tiles[11]);
+		Assert.Contains("FailSound", Output(() => Click(button)));
+		Click(tiles[11], 2);
+		string solved = Output(() => Click(button));
+		Assert.Contains("UnlockSound", solved);
+		Assert.True(flags[120]);
+		Assert.False(Shows(button.botan1));
+		Assert.Contains("FailSound", Output(() => Click(button)));
+	}
+
+	[Fact]
+	public void ShapesOpenTheNextViewAndTheButtonReturnsOnRelease () {
+		zukei_botan button = Script<zukei_botan>();
+		zukeibotan_seigyo release = Script<zukeibotan_seigyo>();
+		release.botan1 = button.botan1;
+		ShapeCycleFlag66 shape1 = Script<ShapeCycleFlag66>();
+		ShapeCycleFlag67 shape2 = Script<ShapeCycleFlag67>();
+		ShapeCycleFlag68 shape3 = Script<ShapeCycleFlag68>();
+		Engine.Frame(0);
+		Click(shape1, 5);
+		Click(shape2, 3);
+		Click(shape3, 4);
+		Click(button);
+		Assert.False(button.NextCamera.enabled);
+		Assert.False(Shows(button.botan1));
+		Engine.Frame(0);
+		Assert.True(Shows(button.botan1));
+		button.botan1.renderer.enabled = false;
+		Engine.Frame(0);
+		Assert.False(Shows(button.botan1));
+		Click(shape3);
+		Click(button);
+		Assert.True(button.NextCamera.enabled);
+	}
+
+	[Fact]
+	public void TimedSceneHidesItsObjectsOneSecondApartThenSwitchesViewOnce () {
+		jikansa2 scene = Script<jikansa2>();
+		scene.now1.enabled = true;
+		Engine.Frame(0);
+		Assert.True(flags[115]);
+		Engine.Frame(1);
+		Assert.False(Shows(scene.mo1));
+		Assert.True(Shows(scene.mo2));
+		Engine.Frame(1);
+		Assert.False(Shows(scene.mo2));
+		Assert.True(Shows(scene.mo3));
+		Engine.Frame(1);
+		Assert.False(Shows(scene.mo3));
+		Assert.True(scene.now1.enabled);
+		Engine.Frame(1);
+		Assert.False(scene.now1.enabled);
+		Assert.True(scene.go1.enabled);
+		scene.now1.enabled = true;
+		scene.go1.enabled = false;
+		Engine.Frame(5);
+		Assert.True(scene.now1.enabled);
+	}
+
+	[Fact]
+	public void TimedSceneWaitsForItsView () {
+		jikansa_no16_01 scene = Script<jikansa_no16_01>();
+		flags[111] = true;
+		flags[113] = true;
+		Engine.Frame(0);
+		Engine.Frame(6);
+		Assert.True(flags[113]);
+		Assert.True(Shows(scene.mo1));
+		scene.now1.enabled = true;
+		Engine.Frame(0);
+		Assert.False(flags[113]);
+		Engine.Frame(5);
+		Assert.False(Shows(scene.mo5));
+		Assert.True(scene.now1.enabled);
+		Engine.Frame(1);
+		Assert.True(scene.go1.enabled);
+	}
+}
