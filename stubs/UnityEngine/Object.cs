@@ -62,7 +62,7 @@ namespace UnityEngine {
 		public GameObject gameObject { get; internal set; }
 
 		public Renderer renderer {
-			get { return gameObject.GetComponent<Renderer>(); }
+			get { return gameObject.renderer; }
 		}
 
 		public AudioSource audio {
