@@ -1,7 +1,8 @@
 using UnityEngine;
 
 /// <summary>
-/// Sets flag 114 in every branch; which count flag is added depends on 3, 105 and 106.
+/// One-time pickup guarded by flag 114, which every branch sets; which count flag is added depends
+/// on 3, 105 and 106.
 /// </summary>
 public class item3get_denti3: MonoBehaviour {
   
@@ -11,20 +12,19 @@ public class item3get_denti3: MonoBehaviour {
   
   void OnMouseDown(){
     // With 3 and 105 already held, this fills 106 as the next slot.
-    if(FlagManager.Instance.flags[3] && FlagManager.Instance.flags[105] && !FlagManager.Instance.flags[106]){
+    if(FlagManager.Instance.flags[3] && FlagManager.Instance.flags[105] && !FlagManager.Instance.flags[106] && !FlagManager.Instance.flags[114]){
       FlagManager.Instance.flags[106] = true;
       FlagManager.Instance.flags[114] = true;
       now1.enabled = false;
       go1.enabled = true;
       audio.PlayOneShot(SE);
-    } else if(FlagManager.Instance.flags[3] && !FlagManager.Instance.flags[105] && !FlagManager.Instance.flags[106]){
+    } else if(FlagManager.Instance.flags[3] && !FlagManager.Instance.flags[105] && !FlagManager.Instance.flags[106] && !FlagManager.Instance.flags[114]){
       FlagManager.Instance.flags[105] = true;
       FlagManager.Instance.flags[114] = true;
       now1.enabled = false;
       go1.enabled = true;
       audio.PlayOneShot(SE);
-    } else if(!FlagManager.Instance.flags[3] && !FlagManager.Instance.flags[105] && !FlagManager.Instance.flags[106]){
-      FlagManager.Instance.flags[104] = true;
+    } else if(!FlagManager.Instance.flags[3] && !FlagManager.Instance.flags[105] && !FlagManager.Instance.flags[106] && !FlagManager.Instance.flags[114]){
       FlagManager.Instance.flags[3] = true;
       FlagManager.Instance.flags[114] = true;
       now1.enabled = false;

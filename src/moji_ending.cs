@@ -1,8 +1,8 @@
 using UnityEngine;
 
 /// <summary>
-/// Hides one half of each text pair by language flag 117. Odd-numbered objects are hidden when it
-/// is true, even ones when false.
+/// Shows one half of each text pair by language flag 117. Odd-numbered objects are hidden and even
+/// ones shown when it is true, the other way round when false.
 /// </summary>
 public class moji_ending : MonoBehaviour {
 	
@@ -15,16 +15,20 @@ public class moji_ending : MonoBehaviour {
 	
 	void Update () {
 	
-		// Renderers are only disabled here, never re-enabled, so a hidden half stays hidden after
-		// toggling.
 		if(FlagManager.Instance.flags[117] == true){	
 			mo1.renderer.enabled = false;
 			mo3.renderer.enabled = false;
 			mo5.renderer.enabled = false;
+			mo2.renderer.enabled = true;
+			mo4.renderer.enabled = true;
+			mo6.renderer.enabled = true;
 		}else{
 			mo2.renderer.enabled = false;
 			mo4.renderer.enabled = false;
 			mo6.renderer.enabled = false;
+			mo1.renderer.enabled = true;
+			mo3.renderer.enabled = true;
+			mo5.renderer.enabled = true;
 		}
 	}
 }

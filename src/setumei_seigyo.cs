@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// Hides the Japanese explanation when language flag 117 is true, otherwise the English one.
+/// Shows the English explanation when language flag 117 is true, otherwise the Japanese one.
 /// </summary>
 public class setumei_seigyo : MonoBehaviour {
 	
@@ -12,8 +12,10 @@ public class setumei_seigyo : MonoBehaviour {
 	void Update () {
 		if(FlagManager.Instance.flags[117] == true){
 			setunihon1.renderer.enabled = false;
+			setueigo1.renderer.enabled = true;
 		}else{
 			setueigo1.renderer.enabled = false;
+			setunihon1.renderer.enabled = true;
 		}
 	}
 }

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// Check button for this lock. Success needs flags 41, 42 and 43 all true at the moment of the
+/// Check button for this lock. Success needs flags 41, 42, 43 and 44 all true at the moment of the
 /// click.
 /// </summary>
 public class suuji2_botan : MonoBehaviour
@@ -22,7 +22,7 @@ public class suuji2_botan : MonoBehaviour
 	{
 		// On success, set flag 138, hide the button, switch cameras and play SE1. Otherwise, play
 		// SE2.
-		if(FlagManager.Instance.flags[41]==true && FlagManager.Instance.flags[42]==true && FlagManager.Instance.flags[43]==true)
+		if(FlagManager.Instance.flags[41]==true && FlagManager.Instance.flags[42]==true && FlagManager.Instance.flags[43]==true && FlagManager.Instance.flags[44]==true)
 		{
 			FlagManager.Instance.flags[138]=true;
 			botan1.renderer.enabled=false;

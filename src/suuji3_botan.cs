@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// Check button for this lock. Success needs flags 70, 71 and 72 all true when clicked.
+/// Check button for this lock. Success needs flags 70, 71, 72 and 73 all true when clicked.
 /// </summary>
 public class suuji3_botan : MonoBehaviour
 {
@@ -20,7 +20,7 @@ public class suuji3_botan : MonoBehaviour
 	void OnMouseDown()
 	{
 		// On success, hide the button, switch from now1 to go1 and play SE1. Otherwise, play SE2.
-		if(FlagManager.Instance.flags[70]==true && FlagManager.Instance.flags[71]==true && FlagManager.Instance.flags[72]==true)
+		if(FlagManager.Instance.flags[70]==true && FlagManager.Instance.flags[71]==true && FlagManager.Instance.flags[72]==true && FlagManager.Instance.flags[73]==true)
 		{
 			botan1.renderer.enabled=false;
 			now1.enabled=false;

@@ -35,6 +35,31 @@ public class PuzzleTests : SceneTest {
 	}
 
 	[Fact]
+	public void TheOtherLocksNeedTheirFourthDialToo () {
+		suuji2_botan second = Script<suuji2_botan>();
+		suuji3_botan third = Script<suuji3_botan>();
+		Component[] dials = { Script<suuji2_1>(), Script<suuji2_2>(), Script<suuji2_3>(), Script<suuji2_4>(),
+			Script<suuji3_1>(), Script<suuji3_2>(), Script<suuji3_3>(), Script<suuji3_4>() };
+		Engine.Frame(0);
+		int[] turns = { 4, 8, 3, 4, 2, 3, 5, 1 };
+		for (int i = 0; i < dials.Length; i++) {
+			Click(dials[i], turns[i]);
+		}
+		Click(second);
+		Click(third);
+		Assert.False(flags[138]);
+		Assert.False(second.go1.enabled);
+		Assert.False(third.go1.enabled);
+		Click(dials[3]);
+		Click(dials[7]);
+		Click(second);
+		Click(third);
+		Assert.True(flags[138]);
+		Assert.True(second.go1.enabled);
+		Assert.True(third.go1.enabled);
+	}
+
+	[Fact]
 	public void ADialCountsOnlyWhileItRestsOnItsDigit () {
 		suuji1_1 dial = Script<suuji1_1>();
 		Engine.Frame(0);

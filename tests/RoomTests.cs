@@ -101,6 +101,18 @@ public class RoomTests : SceneTest {
 	}
 
 	[Fact]
+	public void APickupSpotGivesItsItemOnce () {
+		item3get_denti3 spot = Script<item3get_denti3>();
+		Click(spot);
+		Assert.True(flags[3]);
+		Assert.True(spot.go1.enabled);
+		Assert.False(flags[104]);
+		Click(spot, 2);
+		Assert.False(flags[105]);
+		Assert.False(flags[106]);
+	}
+
+	[Fact]
 	public void OnlyOneSlotIsSelectedAndASecondClickDeselects () {
 		waku_seigyo frames = Script<waku_seigyo>();
 		waku1 slot1 = Script<waku1>();

@@ -116,13 +116,19 @@ public class TitleTests : SceneTest {
 		Assert.False(Shows(pairs.nihon2));
 		Assert.True(Shows(pairs.eigo1));
 		Assert.False(Shows(help.setunihon1));
+		Assert.True(Shows(help.setueigo1));
 		Assert.False(Shows(ending.mo1));
+		Assert.True(Shows(ending.mo2));
 
 		Click(button);
 		Assert.False(flags[117]);
 		Engine.Frame(0);
 		Assert.False(Shows(labels.eigo1));
 		Assert.True(Shows(pairs.nihon1));
+		Assert.True(Shows(help.setunihon1));
+		Assert.False(Shows(help.setueigo1));
+		Assert.True(Shows(ending.mo1));
+		Assert.False(Shows(ending.mo2));
 	}
 
 	[Fact]
