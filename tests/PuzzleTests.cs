@@ -11,9 +11,7 @@ public class PuzzleTests : SceneTest {
 		Component[] dials = { Script<suuji1_1>(), Script<suuji1_2>(), Script<suuji1_3>(), Script<suuji1_4>() };
 		button.now1.enabled = true;
 		Engine.Frame(0);
-		for (int i = 0; i < 4; i++) {
-			Click(dials[i], turns[i]);
-		}
+		Click(dials, turns);
 		Click(button);
 		return button;
 	}
@@ -42,9 +40,7 @@ public class PuzzleTests : SceneTest {
 			Script<suuji3_1>(), Script<suuji3_2>(), Script<suuji3_3>(), Script<suuji3_4>() };
 		Engine.Frame(0);
 		int[] turns = { 4, 8, 3, 4, 2, 3, 5, 1 };
-		for (int i = 0; i < dials.Length; i++) {
-			Click(dials[i], turns[i]);
-		}
+		Click(dials, turns);
 		Click(second);
 		Click(third);
 		Assert.False(flags[138]);
@@ -77,9 +73,7 @@ public class PuzzleTests : SceneTest {
 		Component[] tiles = { Script<iro1_1>(), Script<iro1_2>(), Script<iro1_3>(), Script<iro1_4>() };
 		Engine.Frame(0);
 		int[] turns = { 4, 1, 3, 2 };
-		for (int i = 0; i < 4; i++) {
-			Click(tiles[i], turns[i]);
-		}
+		Click(tiles, turns);
 		Click(button);
 		Assert.True(button.go1.enabled);
 	}
@@ -92,9 +86,7 @@ public class PuzzleTests : SceneTest {
 			Script<DigitCycleFlag62>(), Script<DigitCycleFlag63>(), Script<DigitCycleFlag64>(), Script<DigitCycleFlag65>() };
 		Engine.Frame(0);
 		int[] turns = { 1, 2, 1, 1, 1, 2, 2, 1, 1, 1, 2, 1 };
-		for (int i = 0; i < tiles.Length; i++) {
-			Click(tiles[i], turns[i]);
-		}
+		Click(tiles, turns);
 		Click(tiles[11]);
 		Assert.Contains("FailSound", Output(() => Click(button)));
 		Click(tiles[11], 2);

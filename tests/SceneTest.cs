@@ -59,6 +59,15 @@ public abstract class SceneTest {
 		}
 	}
 
+	/// <summary>
+	/// Clicks each script as many times as the count at its place.
+	/// </summary>
+	protected static void Click (Component[] scripts, int[] times) {
+		for (int i = 0; i < scripts.Length; i++) {
+			Click(scripts[i], times[i]);
+		}
+	}
+
 	protected static bool Shows (GameObject obj) {
 		return obj.renderer.enabled;
 	}
