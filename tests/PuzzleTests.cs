@@ -81,9 +81,9 @@ public class PuzzleTests : SceneTest {
 	[Fact]
 	public void PictureTilesSucceedOnlyOnce () {
 		zo_botan button = Script<zo_botan>();
-		Component[] tiles = { Script<zo1>(), Script<DigitCycleFlag55>(), Script<DigitCycleFlag56>(), Script<DigitCycleFlag57>(),
-			Script<DigitCycleFlag58>(), Script<DigitCycleFlag59>(), Script<DigitCycleFlag60>(), Script<DigitCycleFlag61>(),
-			Script<DigitCycleFlag62>(), Script<DigitCycleFlag63>(), Script<DigitCycleFlag64>(), Script<DigitCycleFlag65>() };
+		Component[] tiles = { Script<zo1>(), Script<PictureCycleFlag55>(), Script<PictureCycleFlag56>(), Script<PictureCycleFlag57>(),
+			Script<PictureCycleFlag58>(), Script<PictureCycleFlag59>(), Script<PictureCycleFlag60>(), Script<PictureCycleFlag61>(),
+			Script<PictureCycleFlag62>(), Script<PictureCycleFlag63>(), Script<PictureCycleFlag64>(), Script<PictureCycleFlag65>() };
 		Engine.Frame(0);
 		int[] turns = { 1, 2, 1, 1, 1, 2, 2, 1, 1, 1, 2, 1 };
 		Click(tiles, turns);

@@ -1,10 +1,10 @@
 using UnityEngine;
 
 /// <summary>
-/// Three-picture tile. flags[55] is set on entering CycleTexture3 and cleared on wrapping back, so
+/// Three-picture tile. flags[60] is set on entering CycleTexture3 and cleared on wrapping back, so
 /// it follows the third picture.
 /// </summary>
-public class DigitCycleFlag55 : MonoBehaviour {
+public class PictureCycleFlag60 : MonoBehaviour {
     public Texture CycleTexture1, CycleTexture2, CycleTexture3;
     public AudioClip ClickSound;
 
@@ -23,11 +23,11 @@ public class DigitCycleFlag55 : MonoBehaviour {
             renderer.material.mainTexture = CycleTexture2;
             audio.PlayOneShot(ClickSound);
         } else if (renderer.material.mainTexture == CycleTexture2) {
-            FlagManager.Instance.flags[55] = true;
+            FlagManager.Instance.flags[60] = true;
             renderer.material.mainTexture = CycleTexture3;
             audio.PlayOneShot(ClickSound);
         } else if (renderer.material.mainTexture == CycleTexture3) {
-            FlagManager.Instance.flags[55] = false;
+            FlagManager.Instance.flags[60] = false;
             renderer.material.mainTexture = CycleTexture1;
             audio.PlayOneShot(ClickSound);
         }

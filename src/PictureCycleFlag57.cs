@@ -1,10 +1,10 @@
 using UnityEngine;
 
 /// <summary>
-/// Three-picture tile. flags[63] is set on entering CycleTexture2 and cleared on leaving it, which
+/// Three-picture tile. flags[57] is set on entering CycleTexture2 and cleared on leaving it, which
 /// is the picture zo_botan checks for.
 /// </summary>
-public class DigitCycleFlag63 : MonoBehaviour {
+public class PictureCycleFlag57 : MonoBehaviour {
     public Texture CycleTexture1, CycleTexture2, CycleTexture3;
     public AudioClip ClickSound;
 
@@ -20,11 +20,11 @@ public class DigitCycleFlag63 : MonoBehaviour {
     /// </summary>
     void OnMouseDown() {
         if (renderer.material.mainTexture == CycleTexture1) {
-            FlagManager.Instance.flags[63] = true;
+            FlagManager.Instance.flags[57] = true;
             renderer.material.mainTexture = CycleTexture2;
             audio.PlayOneShot(ClickSound);
         } else if (renderer.material.mainTexture == CycleTexture2) {
-            FlagManager.Instance.flags[63] = false;
+            FlagManager.Instance.flags[57] = false;
             renderer.material.mainTexture = CycleTexture3;
             audio.PlayOneShot(ClickSound);
         } else if (renderer.material.mainTexture == CycleTexture3) {

@@ -1,10 +1,10 @@
 using UnityEngine;
 
 /// <summary>
-/// Three-picture tile. flags[65] is set on entering CycleTexture2 and cleared on leaving it, which
+/// Three-picture tile. flags[58] is set on entering CycleTexture2 and cleared on leaving it, which
 /// is the picture zo_botan checks for.
 /// </summary>
-public class DigitCycleFlag65 : MonoBehaviour {
+public class PictureCycleFlag58 : MonoBehaviour {
     public Texture CycleTexture1, CycleTexture2, CycleTexture3;
     public AudioClip ClickSound;
 
@@ -20,11 +20,11 @@ public class DigitCycleFlag65 : MonoBehaviour {
     /// </summary>
     void OnMouseDown() {
         if (renderer.material.mainTexture == CycleTexture1) {
-            FlagManager.Instance.flags[65] = true;
+            FlagManager.Instance.flags[58] = true;
             renderer.material.mainTexture = CycleTexture2;
             audio.PlayOneShot(ClickSound);
         } else if (renderer.material.mainTexture == CycleTexture2) {
-            FlagManager.Instance.flags[65] = false;
+            FlagManager.Instance.flags[58] = false;
             renderer.material.mainTexture = CycleTexture3;
             audio.PlayOneShot(ClickSound);
         } else if (renderer.material.mainTexture == CycleTexture3) {

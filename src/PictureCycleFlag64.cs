@@ -1,10 +1,10 @@
 using UnityEngine;
 
 /// <summary>
-/// Three-picture tile. flags[56] is set on entering CycleTexture2 and cleared on leaving it, which
-/// is the picture zo_botan checks for.
+/// Three-picture tile. flags[64] is set on entering CycleTexture3 and cleared on wrapping back, so
+/// it follows the third picture.
 /// </summary>
-public class DigitCycleFlag56 : MonoBehaviour {
+public class PictureCycleFlag64 : MonoBehaviour {
     public Texture CycleTexture1, CycleTexture2, CycleTexture3;
     public AudioClip ClickSound;
 
@@ -20,14 +20,14 @@ public class DigitCycleFlag56 : MonoBehaviour {
     /// </summary>
     void OnMouseDown() {
         if (renderer.material.mainTexture == CycleTexture1) {
-            FlagManager.Instance.flags[56] = true;
             renderer.material.mainTexture = CycleTexture2;
             audio.PlayOneShot(ClickSound);
         } else if (renderer.material.mainTexture == CycleTexture2) {
-            FlagManager.Instance.flags[56] = false;
+            FlagManager.Instance.flags[64] = true;
             renderer.material.mainTexture = CycleTexture3;
             audio.PlayOneShot(ClickSound);
         } else if (renderer.material.mainTexture == CycleTexture3) {
+            FlagManager.Instance.flags[64] = false;
             renderer.material.mainTexture = CycleTexture1;
             audio.PlayOneShot(ClickSound);
         }

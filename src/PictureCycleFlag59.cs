@@ -1,10 +1,10 @@
 using UnityEngine;
 
 /// <summary>
-/// Three-picture tile. flags[62] is set on entering CycleTexture2 and cleared on leaving it, which
-/// is the picture zo_botan checks for.
+/// Three-picture tile. flags[59] is set on entering CycleTexture3 and cleared on wrapping back, so
+/// it follows the third picture.
 /// </summary>
-public class DigitCycleFlag62 : MonoBehaviour {
+public class PictureCycleFlag59 : MonoBehaviour {
     public Texture CycleTexture1, CycleTexture2, CycleTexture3;
     public AudioClip ClickSound;
 
@@ -20,14 +20,14 @@ public class DigitCycleFlag62 : MonoBehaviour {
     /// </summary>
     void OnMouseDown() {
         if (renderer.material.mainTexture == CycleTexture1) {
-            FlagManager.Instance.flags[62] = true;
             renderer.material.mainTexture = CycleTexture2;
             audio.PlayOneShot(ClickSound);
         } else if (renderer.material.mainTexture == CycleTexture2) {
-            FlagManager.Instance.flags[62] = false;
+            FlagManager.Instance.flags[59] = true;
             renderer.material.mainTexture = CycleTexture3;
             audio.PlayOneShot(ClickSound);
         } else if (renderer.material.mainTexture == CycleTexture3) {
+            FlagManager.Instance.flags[59] = false;
             renderer.material.mainTexture = CycleTexture1;
             audio.PlayOneShot(ClickSound);
         }
