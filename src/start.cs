@@ -10,6 +10,6 @@ public class start : MonoBehaviour {
 	
 	void OnMouseDown () {
 		audio.PlayOneShot(SE);
-		SingletonMonoBehaviour<FadeManager>.Instance.LoadLevel("room1", 1.0f);
+		FadeManager.Instance.LoadLevel("room1", 1.0f);
 	}
 }

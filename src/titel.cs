@@ -10,6 +10,6 @@ public class titel : MonoBehaviour
 		// Flags are cleared before the fade so the new run starts with no progress.
 		FlagManager.Instance.ResetFlags();
 
-		SingletonMonoBehaviour<FadeManager>.Instance.LoadLevel("title", 2.0f);
+		FadeManager.Instance.LoadLevel("title", 2.0f);
 	}
 }
